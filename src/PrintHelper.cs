@@ -36,6 +36,8 @@ namespace DemoPrint
                             Brush brush = new SolidBrush(item.PrtColor);
                             //绘制文字
                             g.DrawString(item.Content, font, brush, item.Start);
+                            font.Dispose();
+                            brush.Dispose();
                             break;
 
                             //打印表格
@@ -64,6 +66,7 @@ namespace DemoPrint
                                 float x = item.Start.X + j * w;
                                 g.DrawLine(p, new PointF(x, item.Start.Y), new PointF(x, item.End.Y));
                             }
+                            p.Dispose();
                             break;
                     }
                 }
