@@ -31,7 +31,7 @@ namespace DemoPrint
                             //打印文字
                         case PrintType.Text:
                             //创建字体样式
-                            Font font = new Font("Arial", (float)item.Size, item.FontStyle);
+                            Font font = new Font("Arial", item.Size, item.FontStyle);
                             //创建打印要使用的画刷
                             Brush brush = new SolidBrush(item.PrtColor);
                             //绘制文字
